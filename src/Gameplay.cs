@@ -1,0 +1,10 @@
+public sealed class Gameplay
+{
+	public enum State
+	{
+		Offgame,
+		Playing,
+		Pause,
+		Dead
+	}
+}

@@ -1,0 +1,7 @@
+public sealed class Tutorial
+{
+	public enum TutorialStep
+	{
+		None
+	}
+}
